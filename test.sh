@@ -9,6 +9,7 @@ check() {
 }
 check Default.aspx 'anchorHome"[^>]*class="menuLinkActive"'
 check Default.aspx 'anchorCRM" href="Crm.aspx">'
+check Crm.aspx '<h1>CRM</h1>\s*Customers'
 kill $mono $(cat /run/nginx.pid)
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

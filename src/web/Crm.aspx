@@ -1,0 +1,2 @@
+<%@ Page Title="CRM" MasterPageFile="~/CRM.master" %>
+<asp:Content ContentPlaceHolderID="Main" runat="server">Customers.</asp:Content>
